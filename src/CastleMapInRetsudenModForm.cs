@@ -1,0 +1,38 @@
+using System.Windows.Forms;
+
+internal class CastleMapInRetsudenModForm : Form{
+	private static CastleMapInRetsudenViewerImplement form;
+
+	public static void Initialize(){
+		var entryAssembly = System.Reflection.Assembly.GetExecutingAssembly();
+		// The resource name is the assembly name plus ".ResourceRes", for example
+		// "CastleMapInRetsudenViewer.ResourceRes".
+		var resources = new System.Resources.ResourceManager(string.Format("{0}.ResourceRes",entryAssembly.GetName().Name),entryAssembly);
+		imgDialogBackground = (System.Drawing.Image)resources.GetObject("DialogBackgroundImage");
+		imgDialogForeground = (System.Drawing.Image)resources.GetObject("DialogBackgroundImage");
+		form = new CastleMapInRetsudenViewerImplement();
+	}
+
+	private static System.Drawing.Bitmap bmp;
+	private static System.Drawing.Image img;
+	private static System.Drawing.Image imgDialogBackground;
+	private static System.Drawing.Image imgDialogForeground;
+	private static System.Drawing.Graphics g;
+
+	public static void OnUpdatePaint(int x,int y){
+		// The image is scaled to 320×304 and drawn 148 pixels below y.
+		g.DrawImage(imgDialogForeground,x,y+148,320,304);
+	}
+
+	public static unsafe void OnEndPaint(){
+		// The viewer's OnEndPaint runs before Module1's device context and bitmap are deleted.
+		form.OnEndPaint();
+		Module1.DeleteDC(Module1.hDC);
+		Module1.DeleteObject((void*)Module1.hBitmap);
+	}
+
+	public static void Finish(){
+		// Once form is null, OnEndPaint throws until Initialize runs again.
+		form = null;
+	}
+}
