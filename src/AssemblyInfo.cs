@@ -13,3 +13,4 @@ using System.Runtime.InteropServices;
 
 [assembly: AssemblyVersion("1.0.0.3")]
 [assembly: AssemblyFileVersion("1.0.0.3")]
+[assembly: InternalsVisibleTo("Tests")]

@@ -1,6 +1,6 @@
 using System.Windows.Forms;
 
-internal class CastleMapInRetsudenModForm : Form{
+public class CastleMapInRetsudenModForm : Form{
 	private static CastleMapInRetsudenViewerImplement form;
 
 	public static void Initialize(){
@@ -18,6 +18,12 @@ internal class CastleMapInRetsudenModForm : Form{
 	private static System.Drawing.Image imgDialogBackground;
 	private static System.Drawing.Image imgDialogForeground;
 	private static System.Drawing.Graphics g;
+
+	public static void OnBeginPaint(System.IntPtr hWnd){
+		Module1.hDC = Module1.CreateCompatibleDC(System.IntPtr.Zero);
+		Module1.hBitmap = Module1.CreateCompatibleBitmap(Module1.hDC,320,304);
+		g = System.Drawing.Graphics.FromHwnd(hWnd);
+	}
 
 	public static void OnUpdatePaint(int x,int y){
 		// The image is scaled to 320×304 and drawn 148 pixels below y.

@@ -1,0 +1,7 @@
+using System.Windows.Forms;
+
+internal class CastleMapInRetsudenViewerImplement : Form{
+	public void OnEndPaint(){
+		Hide();
+	}
+}
