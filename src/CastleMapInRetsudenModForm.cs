@@ -4,10 +4,10 @@ public class CastleMapInRetsudenModForm : Form{
 	private static CastleMapInRetsudenViewerImplement form;
 
 	public static void Initialize(){
-		var entryAssembly = System.Reflection.Assembly.GetExecutingAssembly();
+		var assembly = System.Reflection.Assembly.GetExecutingAssembly();
 		// The resource name is the assembly name plus ".ResourceRes", for example
 		// "CastleMapInRetsudenViewer.ResourceRes".
-		var resources = new System.Resources.ResourceManager(string.Format("{0}.ResourceRes",entryAssembly.GetName().Name),entryAssembly);
+		var resources = new System.Resources.ResourceManager(string.Format("{0}.ResourceRes",assembly.GetName().Name),assembly);
 		imgDialogBackground = (System.Drawing.Image)resources.GetObject("DialogBackgroundImage");
 		imgDialogForeground = (System.Drawing.Image)resources.GetObject("DialogBackgroundImage");
 		form = new CastleMapInRetsudenViewerImplement();
